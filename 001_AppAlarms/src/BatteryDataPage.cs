@@ -1,7 +1,7 @@
 using Sunny.UI;
 using Strings;
 using VkSerialDll;
-using static VkSerialDll.VkSerialProtocolV52;
+using VkSerialDll.VkSerialProtocolV52;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -31,7 +31,7 @@ namespace App.Alarms
 
             // Pack readings reach this page only through this registration. The handler fills a
             // column per pack, so it relies on the rows added below already existing.
-            MainForm.AnalogValueReceiver.Register(new ReadAnalogValuesHandler(this.ShowAnalogValues));
+            AnalogValueReceiver.Register(new ReadAnalogValuesHandler(this.ShowAnalogValues));
             // Adds 30 rows. The grid also keeps its default new-row placeholder at the end, which
             // gives 31 rows with indices 0 to 30, the last index used below.
             dataGridView.Rows.Add(30);

@@ -75,7 +75,7 @@ namespace App.Alarms
 
             // The page starts receiving readings as soon as it is built, and the logger is set up
             // before the first one can be saved.
-            ReadingBroadcaster.Subscribe(new ReadingHandler(this.AppendReading));
+            AnalogValueReceiver.Subscribe(new ReadingHandler(this.AppendReading));
             DataLogger.Initialize();
             DataLogger.Prepare();
 
@@ -175,7 +175,7 @@ namespace App.Alarms
             saveFileDialog.Filter = StringDecoder.GetString512();
             saveFileDialog.FilterIndex = 0;
             saveFileDialog.RestoreDirectory = true;
-            saveFileDialog.Title = TextTranslator.Translate(MainForm.CurrentCulture, StringDecoder.GetString484());
+            saveFileDialog.Title = Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString484());
             saveFileDialog.ShowDialog();
             // Cancelling the dialog leaves FileName unchanged, which returns before any file is
             // opened.
@@ -228,15 +228,15 @@ namespace App.Alarms
                 myStream.Close();    
                 // This message is shown after every attempt, including one that failed and showed
                 // the exception first.
-                MessageBox.Show(TextTranslator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             }
         }
 
         private void ClearButton_Click(object A_0, EventArgs A_1)
         {
             MessageBoxButtons messButton = MessageBoxButtons.OKCancel;
-            DialogResult dr = MessageBox.Show(TextTranslator.Translate(MainForm.CurrentCulture, StringDecoder.GetString513()), 
-                TextTranslator.Translate(MainForm.CurrentCulture, StringDecoder.GetString514()),
+            DialogResult dr = MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString513()), 
+                Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString514()),
                 messButton);
             // Rows are removed only after the user confirms with OK; a logged copy is not
             // affected.

@@ -160,9 +160,9 @@ namespace App.Alarms {
                 // "05", so the text matches the picker's fixed 19-character layout.
                 string text = response._year.ToString() + StringDecoder.GetString249() + $"{response._month:00}" + StringDecoder.GetString249() + $"{response._day:00}" + StringDecoder.GetString62() + $"{response._hour:00}" + StringDecoder.GetString250() + $"{response._min:00}" + StringDecoder.GetString250() + $"{response._sec:00}";
                 rtcDateTimePicker.Text = text;
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()) + StringDecoder.GetString252() + text);
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()) + StringDecoder.GetString252() + text);
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 
@@ -184,9 +184,9 @@ namespace App.Alarms {
 
             WriteRtcValueResponseV52 response = SerialSession.Protocol.WriteRtcValue(SerialSession.Address, time);
             if (response._rtn == 0) {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 
@@ -202,9 +202,9 @@ namespace App.Alarms {
             string[] end = StringEx.Split(recordEndTimePicker.Text.Trim(), StringDecoder.GetString250(), false);
             WriteRecordSEtimeResponseV52 response = SerialSession.Protocol.WriteRecordSEtimeCmd(SerialSession.Address, int.Parse(start[0]), int.Parse(start[1]), int.Parse(end[0]), int.Parse(end[1]), int.Parse(recordIntervalTextBox.Text));
             if (response._rtn == 0) {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 
@@ -219,9 +219,9 @@ namespace App.Alarms {
                 designCapacityTextBox.Text = (response._capDesign * 10).ToString();
                 fullCapacityTextBox.Text = (response._capFull * 10).ToString();
                 remainingCapacityTextBox.Text = (response._capRemain * 10).ToString();
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 
@@ -233,9 +233,9 @@ namespace App.Alarms {
             if (SerialSession.Protocol == null) return;
             WriteCapValueResponseV52 response = SerialSession.Protocol.WriteCapValue(SerialSession.Address, int.Parse(designCapacityTextBox.Text.Trim()) / 10, int.Parse(fullCapacityTextBox.Text.Trim()) / 10, int.Parse(remainingCapacityTextBox.Text.Trim()) / 10);
             if (response._rtn == 0) {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 
@@ -246,9 +246,9 @@ namespace App.Alarms {
             if (SerialSession.Protocol == null) return;
             WriteCycleTimesResponseV52 response = SerialSession.Protocol.WriteCycleTimes(SerialSession.Address, int.Parse(cycleCountTextBox.Text.Trim()));
             if (response._rtn == 0) {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 
@@ -264,9 +264,9 @@ namespace App.Alarms {
             WriteClrHiscoryResponseV52 response = SerialSession.Protocol.WriteClrHistoryCmd(SerialSession.Address);
             SerialSession.Port.ReadTimeout = timeout;
             if (response._rtn == 0) {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 
@@ -281,9 +281,9 @@ namespace App.Alarms {
             WriteClrWaringResponseV52 response = SerialSession.Protocol.WriteClrWarningCmd(SerialSession.Address);
             SerialSession.Port.ReadTimeout = timeout;
             if (response._rtn == 0) {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 
@@ -294,11 +294,11 @@ namespace App.Alarms {
             if (SerialSession.Protocol == null) return;
             ReadDisEnergyValueResponse response = SerialSession.Protocol.ReadDisEnergyValue(SerialSession.Address);
             if (response._rtn == 0) {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
                 dischargeCapacityTextBox.Text = response._totalDisCap.ToString();
                 dischargeEnergyTextBox.Text = response._totalDisPow.ToString();
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 
@@ -308,9 +308,9 @@ namespace App.Alarms {
             // 1234 and 5.5 becomes 5500. The cast to int drops any remaining fraction toward zero.
             WriteDisEnergyValueResponseV52 response = SerialSession.Protocol.WriteDisEnergyValue(SerialSession.Address, (int)(double.Parse(dischargeCapacityTextBox.Text) * 100.0), (int)(double.Parse(dischargeEnergyTextBox.Text) * 1000.0));
             if (response._rtn == 0) {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 
@@ -330,9 +330,9 @@ namespace App.Alarms {
                 serialNumberTextBox.Text = System.Text.Encoding.ASCII.GetString(response._sn).Trim();
                 serialNumber2TextBox.Text = System.Text.Encoding.ASCII.GetString(response._sn2).Trim();
 
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 
@@ -353,9 +353,9 @@ namespace App.Alarms {
             // serial number, second serial number. This order must match the command's parameters.
             WriteBmsInfosResponseV52 response = SerialSession.Protocol.WriteBmsInfosCmd(SerialSession.Address, System.Text.Encoding.Default.GetBytes(text), System.Text.Encoding.Default.GetBytes(text2), System.Text.Encoding.Default.GetBytes(text3), System.Text.Encoding.Default.GetBytes(text4), System.Text.Encoding.Default.GetBytes(text5), System.Text.Encoding.Default.GetBytes(text6), System.Text.Encoding.Default.GetBytes(text7));
             if (response._rtn == 0) {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 
@@ -373,9 +373,9 @@ namespace App.Alarms {
                 // always starts from values taken from the board.
                 secondCalClearButton.SetEnabled();
                 secondCalWriteButton.SetEnabled();
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 
@@ -387,9 +387,9 @@ namespace App.Alarms {
             // group and point.
             WriteCalInfoResponseV52 response = SerialSession.Protocol.WriteCalInfoCmd(SerialSession.Address, 2, 21, true, actualValue, caledValue);
             if (response._rtn == 0) {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 
@@ -404,9 +404,9 @@ namespace App.Alarms {
                 firstCalCalibratedTextBox.Text = response._caledValue.ToString();
                 firstCalWriteButton.SetEnabled();
                 firstCalClearButton.SetEnabled();
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 
@@ -416,9 +416,9 @@ namespace App.Alarms {
             int caledValue = int.Parse(firstCalCalibratedTextBox.Text.Trim());
             WriteCalInfoResponseV52 response = SerialSession.Protocol.WriteCalInfoCmd(SerialSession.Address, 2, 22, true, actualValue, caledValue);
             if (response._rtn == 0) {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 
@@ -433,9 +433,9 @@ namespace App.Alarms {
                 thirdCalCalibratedTextBox.Text = response._caledValue.ToString();
                 thirdCalClearButton.SetEnabled();
                 thirdCalWriteButton.SetEnabled();
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 
@@ -445,9 +445,9 @@ namespace App.Alarms {
             int caledValue = int.Parse(thirdCalCalibratedTextBox.Text.Trim());
             WriteCalInfoResponseV52 response = SerialSession.Protocol.WriteCalInfoCmd(SerialSession.Address, 2, 23, true, actualValue, caledValue);
             if (response._rtn == 0) {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 
@@ -459,9 +459,9 @@ namespace App.Alarms {
             if (SerialSession.Protocol == null) return;
             WriteCalInfoResponseV52 response = SerialSession.Protocol.WriteCalInfoCmd(SerialSession.Address, 2, 22, false, 0, 0);
             if (response._rtn == 0) {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 
@@ -469,9 +469,9 @@ namespace App.Alarms {
             if (SerialSession.Protocol == null) return;
             WriteCalInfoResponseV52 response = SerialSession.Protocol.WriteCalInfoCmd(SerialSession.Address, 2, 21, false, 0, 0);
             if (response._rtn == 0) {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 
@@ -479,9 +479,9 @@ namespace App.Alarms {
             if (SerialSession.Protocol == null) return;
             WriteCalInfoResponseV52 response = SerialSession.Protocol.WriteCalInfoCmd(SerialSession.Address, 2, 23, false, 0, 0);
             if (response._rtn == 0) {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 
@@ -497,9 +497,9 @@ namespace App.Alarms {
                 levelCalibratedTextBox.Text = (response._caledValue / 10).ToString(StringDecoder.GetString254());
                 levelWriteButton.SetEnabled();
                 levelClearButton.SetEnabled();
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 
@@ -513,9 +513,9 @@ namespace App.Alarms {
             // read, the values go to a different point.
             WriteCalInfoResponseV52 response = SerialSession.Protocol.WriteCalInfoCmd(SerialSession.Address, 3, levelComboBox.SelectedIndex + 1, true, actualValue, caledValue);
             if (response._rtn == 0) {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 
@@ -523,9 +523,9 @@ namespace App.Alarms {
             if (SerialSession.Protocol == null) return;
             WriteCalInfoResponseV52 response = SerialSession.Protocol.WriteCalInfoCmd(SerialSession.Address, 3, levelComboBox.SelectedIndex + 1, false, 0, 0);
             if (response._rtn == 0) {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             } else {
-                MessageBox.Show(Localizer.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
         }
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Strings;
-using JALROTEC_BMS_Tool;
 using VkSerialDll.VkSerialProtocolV52;
 
 namespace App.Alarms
@@ -485,7 +484,7 @@ namespace App.Alarms
                 // The fallback range is written back to the settings file. After the first run,
                 // every key has an explicit entry there that can be edited.
                 valueRanges.Add(index, new ValueRange(min, max));
-                inf.Write(StringDecoder.GetString476(), string.Format(StringDecoder.GetString477(), index), string.Format(StringDecoder.GetString478_Range(), min, max));
+                inf.Write(StringDecoder.GetString476(), string.Format(StringDecoder.GetString477(), index), string.Format(StringDecoder.GetString479(), min, max));
             }
         }
 
@@ -576,12 +575,12 @@ namespace App.Alarms
         private void btnRead_Click(object sender, EventArgs e)
         {
             ///批量读操作
-            if ((object)DeviceLink.Protocol == null)
+            if ((object)SerialSession.Protocol == null)
                 return;
 
             this.Invoke(new Action(this.ShowProgress));
 
-            ReadParemeterResponseV52 readParemeterResponse = DeviceLink.Protocol.ReadParemeter(DeviceLink.Address);
+            ReadParemeterResponseV52 readParemeterResponse = SerialSession.Protocol.ReadParemeter(SerialSession.Address);
 
             if (readParemeterResponse._rtn == 0)
             {
@@ -603,7 +602,7 @@ namespace App.Alarms
                 System.Windows.Forms.MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
             // Clear the link's busy flag on both the success and the failure path.
-            DeviceLink.BusyState = 0;
+            SerialSession.BusyState = 0;
             this.Invoke(new Action(this.HideProgress));
 
         }
@@ -691,7 +690,7 @@ namespace App.Alarms
         /// </summary>
         private void btnWriteAll_Click(object sender, EventArgs e)
         {
-            if ((object)DeviceLink.Protocol == null) return;
+            if ((object)SerialSession.Protocol == null) return;
             foreach (int key in parameters.Items.Keys)
             {
                 int iCurValue = parameters.Items[key].GetValue();
@@ -713,7 +712,7 @@ namespace App.Alarms
             // serialized.
             byte[] value = ConvertToDevice(parameters).ToBytes();
 
-            WriteParemeterResponseV52 rsp = DeviceLink.Protocol.WriteParemeter(DeviceLink.Address, value);
+            WriteParemeterResponseV52 rsp = SerialSession.Protocol.WriteParemeter(SerialSession.Address, value);
             if (rsp._rtn == 0)
             {
                 System.Windows.Forms.MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
@@ -722,7 +721,7 @@ namespace App.Alarms
             {
                 System.Windows.Forms.MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
-            DeviceLink.BusyState = 0;
+            SerialSession.BusyState = 0;
             LV_PrIndicator.Visible = false;
             // Clears key 105 in the local table after the write. Whatever key 105 held before was
             // already sent.
@@ -736,7 +735,7 @@ namespace App.Alarms
         /// </summary>
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            if (!DeviceLink.IsExpertMode)
+            if (!SerialSession.IsExpertMode)
             {
                 ControlEx.SetDisabled(LV_cbxLedMode);
                 ControlEx.SetDisabled(LV_cbxBuzeerMode);
@@ -769,7 +768,7 @@ namespace App.Alarms
             // Rows 0, 3, 4 and 5 (keys 1, 4, 5, 6), row 87 (key 88) and rows from 99 (keys 100 and
             // up) cannot be edited here. No row can be edited outside expert mode.
             if (index >= 99 || index == 0 || index == 3 || index == 4 || index == 5 || index == 87
-                 || !DeviceLink.IsExpertMode)
+                 || !SerialSession.IsExpertMode)
             {
                 ControlEx.SetDisabled(LV_tbxChangeValue);
                 ControlEx.SetDisabled(LV_btnChangeConfimr);
@@ -812,7 +811,7 @@ namespace App.Alarms
         /// </summary>
         private void btnWrite_Click(object sender, EventArgs e)
         {
-            if ((object)DeviceLink.Protocol == null) return;
+            if ((object)SerialSession.Protocol == null) return;
 
             parameters.SetValue(105, 1);
             LV_PrIndicator.Visible = true;
@@ -822,7 +821,7 @@ namespace App.Alarms
                 // sent.
                 System.Threading.Tasks.Task.Delay(3000).Wait();
                 byte[] Paramvalue = ConvertToDevice(parameters).ToBytes();
-                WriteParemeterResponseV52 rspConfig = DeviceLink.Protocol.WriteParemeter(DeviceLink.Address, Paramvalue);
+                WriteParemeterResponseV52 rspConfig = SerialSession.Protocol.WriteParemeter(SerialSession.Address, Paramvalue);
 
                 // A null response counts as a failed write.
                 if (rspConfig != null && rspConfig._rtn == 0)
@@ -834,7 +833,7 @@ namespace App.Alarms
                     System.Windows.Forms.MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
                 }
 
-                DeviceLink.BusyState = 0;
+                SerialSession.BusyState = 0;
                 LV_PrIndicator.Visible = false;
             }
             catch

@@ -23,9 +23,9 @@ namespace App.Alarms
             InitializeComponent();
             // The button starts disabled because nothing has been typed yet.
             ControlEx.SetDisabled(buttonOk);
-            labelPassword.Text = Translator.A(MainForm.CurrentCulture, StringDecoder.GetString238());
-            labelConfirm.Text = Translator.A(MainForm.CurrentCulture, StringDecoder.GetString239());
-            buttonOk.Text = Translator.A(MainForm.CurrentCulture, StringDecoder.GetString240());
+            labelPassword.Text = Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString238());
+            labelConfirm.Text = Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString239());
+            buttonOk.Text = Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString240());
         }
 
         private void OkButton_Click(object sender, EventArgs e)
