@@ -10,17 +10,19 @@ using Xunit;
 namespace AppAlarms.Tests
 {
     /// <summary>
-    /// Starts the stand-in serial line and device (units 1, 2 and 3) on a test port, and opens the
-    /// program's end with a real SerialPort.
+    /// Starts the stand-in serial line and device on two test ports: units 1, 2 and 3 for the
+    /// library's tests, units 1 and 2 for the program's.
     /// </summary>
     public class SerialLine : IDisposable
     {
         public const string PortName = "/dev/ttyUSB8";
+        public const string ProgramPortName = "/dev/ttyUSB7";
         private static readonly string Script = Path.Combine(Root(), "stubs", "serial-line", "serial-line.sh");
 
         public SerialLine()
         {
             Run("start", PortName, "1,2,3");
+            Run("start", ProgramPortName, "1,2");
         }
 
         public static string Root()
@@ -56,6 +58,7 @@ namespace AppAlarms.Tests
         public void Dispose()
         {
             Run("stop", PortName);
+            Run("stop", ProgramPortName);
         }
     }
 
