@@ -103,6 +103,10 @@ namespace AppAlarms.Tests
             Assert.Equal(new[] { Ui.Success }, Ui.Answer(() => Ui.Click(Ui.Get<UIButton>(page, "LV_btnWrite"))));
             Assert.Equal(1, SerialSession.Protocol.ReadParemeter(1)._paremeters[104]);
             Assert.Equal(0, Ui.Get<ParameterSet>(page, "parameters").Items[105].GetValue());
+
+            // Closing the window stops the polling and closes the port.
+            Ui.Call(form, "frmMain_FormClosing", null, null);
+            Assert.Null(SerialSession.Protocol);
         }
 
         [Fact]
