@@ -48,6 +48,7 @@ namespace App.Alarms
             {
                 recordGridView.Columns[i].HeaderText = headers[i];
             }
+            recordGridView.Invalidate();
         }
 
         /// <summary>
