@@ -1,7 +1,6 @@
 // Stand-in for the Sunny.UI control library (not served by any package registry here):
 // a window with a header of nodes, the page area and a footer panel.
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -9,8 +8,6 @@ namespace Sunny.UI
 {
     public class UIHeaderMainFooterFrame : UIForm
     {
-        private readonly Dictionary<int, UIPage> _pages = new Dictionary<int, UIPage>();
-
         public UINavBar Header { get; } = new UINavBar { Dock = DockStyle.Top, Height = 44 };
         public UIPanel Footer { get; } = new UIPanel { Dock = DockStyle.Bottom, Height = 45 };
         public UITabControl MainTabControl { get; } = new UITabControl { Dock = DockStyle.Fill };
@@ -20,19 +17,16 @@ namespace Sunny.UI
             Controls.Add(MainTabControl);
             Controls.Add(Header);
             Controls.Add(Footer);
-            Header.PageById = GetPage;
         }
 
         public void AddPage(UIPage page, int pageIndex)
         {
-            _pages[pageIndex] = page;
-            Header.TabControl.AddPage(page);
+            Header.TabControl.AddPage(page, pageIndex);
         }
 
         public UIPage GetPage(int pageIndex)
         {
-            UIPage page;
-            return _pages.TryGetValue(pageIndex, out page) ? page : null;
+            return Header.TabControl.GetPage(pageIndex);
         }
     }
 }

@@ -1,48 +1,39 @@
 // Stand-in for the Sunny.UI control library (not served by any package registry here):
 // the frame's page area: one page shown at a time, no tabs.
-using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace Sunny.UI
 {
     public class UITabControl : Panel
     {
-        private readonly List<UIPage> _pages = new List<UIPage>();
-        private int _selectedIndex = -1;
+        private readonly Dictionary<int, UIPage> _pages = new Dictionary<int, UIPage>();
 
-        internal void AddPage(UIPage page)
+        internal void AddPage(UIPage page, int pageIndex)
         {
             page.Dock = DockStyle.Fill;
             page.Visible = false;
-            _pages.Add(page);
+            _pages[pageIndex] = page;
             Controls.Add(page);
         }
 
-        internal int IndexOf(UIPage page)
+        internal UIPage GetPage(int pageIndex)
         {
-            return _pages.IndexOf(page);
+            UIPage page;
+            return _pages.TryGetValue(pageIndex, out page) ? page : null;
         }
 
-        internal UIPage PageAt(int index)
+        /// <summary>
+        /// Shows the page with that id alone and runs its Enter handlers.
+        /// </summary>
+        internal void SelectPage(int pageIndex)
         {
-            return _pages[index];
-        }
-
-        public int SelectedIndex
-        {
-            get { return _selectedIndex; }
-            set
+            foreach (KeyValuePair<int, UIPage> page in _pages)
             {
-                _selectedIndex = value;
-                for (int i = 0; i < _pages.Count; i++)
-                {
-                    _pages[i].Visible = i == value;
-                }
-                _pages[value].BringToFront();
-                _pages[value].RaiseEnter();
+                page.Value.Visible = page.Key == pageIndex;
             }
+            _pages[pageIndex].BringToFront();
+            _pages[pageIndex].RaiseEnter();
         }
     }
 }
