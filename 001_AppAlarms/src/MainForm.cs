@@ -284,7 +284,24 @@ namespace App.Alarms
             // footer.
             var b = new Bitmap(ctrl.Width, ctrl.Height);//控件的大小
             ctrl.DrawToBitmap(b, new System.Drawing.Rectangle(System.Drawing.Point.Empty, b.Size));
+            DrawChildControls(ctrl, b, System.Drawing.Point.Empty);
             b.Save(FileName, System.Drawing.Imaging.ImageFormat.Png);
+        }
+
+        /// <summary>
+        /// Draws the visible children of parent into b, back to front and each before its own
+        /// children, at their places relative to the form; Mono's DrawToBitmap leaves them out.
+        /// </summary>
+        private static void DrawChildControls(Control parent, Bitmap b, System.Drawing.Point offset)
+        {
+            for (int i = parent.Controls.Count - 1; i >= 0; i--)
+            {
+                Control child = parent.Controls[i];
+                if (!child.Visible) continue;
+                var place = new System.Drawing.Point(offset.X + child.Left, offset.Y + child.Top);
+                child.DrawToBitmap(b, new System.Drawing.Rectangle(place, child.Size));
+                DrawChildControls(child, b, place);
+            }
         }
 
         protected override void Dispose(bool disposing)

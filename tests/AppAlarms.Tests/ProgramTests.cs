@@ -89,11 +89,16 @@ namespace AppAlarms.Tests
         public void SaveScreenWritesAPngOfTheWholeWindow()
         {
             MainForm form = Ui.NewMainForm();
+            // With no reading the lamp stays off and its off colour turns red.
+            UILight lamp = Ui.Get<UILight>(form, "runLight");
+            Assert.True(Ui.WaitFor(() => lamp.OffColor == Color.Red));
             string file = Path.Combine(Path.GetTempPath(), "screen-" + Guid.NewGuid() + ".png");
             Ui.Answer(() => Ui.Click(Ui.Get<UIButton>(form, "saveScreenButton")), fileName: file);
             using (Bitmap shot = new Bitmap(file))
             {
                 Assert.Equal(form.Size, shot.Size);
+                Point center = form.PointToClient(lamp.PointToScreen(new Point(lamp.Width / 2, lamp.Height / 2)));
+                Assert.Equal(Color.Red.ToArgb(), shot.GetPixel(center.X, center.Y).ToArgb());
             }
             File.Delete(file);
             form.Hide();
