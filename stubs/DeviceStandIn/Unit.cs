@@ -8,7 +8,7 @@ namespace DeviceStandIn
     internal class Unit
     {
         private const int Cells = 16;
-        private const int Sensors = 4;
+        private const int Sensors = 6;
         private const int MaxRecords = 100;
 
         /// <summary>
