@@ -32,9 +32,9 @@ namespace App.Alarms
             // Pack readings reach this page only through this registration. The handler fills a
             // column per pack, so it relies on the rows added below already existing.
             AnalogValueReceiver.Register(new ReadAnalogValuesHandler(this.ShowAnalogValues));
-            // Adds 30 rows. The grid also keeps its default new-row placeholder at the end, which
-            // gives 31 rows with indices 0 to 30, the last index used below.
-            dataGridView.Rows.Add(30);
+            // Adds 31 rows, indices 0 to 30, the last index used below; the grid's new-row
+            // placeholder follows them.
+            dataGridView.Rows.Add(31);
             dataGridView.Rows[0].Cells[0].Value = StringDecoder.GetString367();
             dataGridView.Rows[0].Cells[1].Value = StringDecoder.GetString368();
             dataGridView.Rows[1].Cells[0].Value = StringDecoder.GetString369();

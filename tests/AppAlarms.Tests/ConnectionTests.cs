@@ -58,8 +58,9 @@ namespace AppAlarms.Tests
             // A reply lights the lamp; the silent pack puts it out again.
             Assert.True(Ui.WaitFor(() => lamp.State == UILightState.On));
             // Address 1 fills column 2 and address 2 column 3; pack 3 does not answer.
-            // Under Mono the grid's new-row placeholder (row 30, cell 16) keeps no value.
-            int[] cells = Enumerable.Range(15, 15).Select(row => int.Parse((string)grid.Rows[row].Cells[2].Value)).ToArray();
+            // Rows 15 to 30 hold cells 1 to 16.
+            Assert.Equal(StringDecoder.GetString403(), grid.Rows[30].Cells[0].Value);
+            int[] cells = Enumerable.Range(15, 16).Select(row => int.Parse((string)grid.Rows[row].Cells[2].Value)).ToArray();
             Assert.All(cells, cell => Assert.InRange(cell, int.Parse((string)grid.Rows[7].Cells[2].Value), int.Parse((string)grid.Rows[8].Cells[2].Value)));
 
             DataGridView log = Ui.Get<DataGridView>(form.GetPage(1003), "dataGridView");
