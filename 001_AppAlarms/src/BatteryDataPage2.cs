@@ -217,6 +217,8 @@ namespace App.Alarms
                 }
                 sw.Close();         
                 myStream.Close();   
+                // The completion message is shown only once every line is written.
+                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             }
             catch (Exception ex)
             {
@@ -226,9 +228,6 @@ namespace App.Alarms
             {
                 sw.Close();    
                 myStream.Close();    
-                // This message is shown after every attempt, including one that failed and showed
-                // the exception first.
-                MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             }
         }
 

@@ -493,8 +493,8 @@ namespace App.Alarms {
             ReadCalInfoResponseV52 response = SerialSession.Protocol.ReadCalInforCmd(SerialSession.Address, 3, levelComboBox.SelectedIndex + 1);
             if (response._rtn == 0) {
                 // The raw value is divided by 10 before formatting for display.
-                levelActualTextBox.Text = (response._actualValue / 10).ToString(StringDecoder.GetString254());
-                levelCalibratedTextBox.Text = (response._caledValue / 10).ToString(StringDecoder.GetString254());
+                levelActualTextBox.Text = (response._actualValue / 10.0).ToString(StringDecoder.GetString254());
+                levelCalibratedTextBox.Text = (response._caledValue / 10.0).ToString(StringDecoder.GetString254());
                 levelWriteButton.SetEnabled();
                 levelClearButton.SetEnabled();
                 MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
@@ -505,10 +505,9 @@ namespace App.Alarms {
 
         private void LevelWriteButton_Click(object sender, EventArgs e) {
             if (SerialSession.Protocol == null) return;
-            // The cast applies before the multiply, so the fraction is dropped first. For example
-            // "3.7" becomes 3 and is sent as 30.
-            int actualValue = (int)double.Parse(levelActualTextBox.Text.Trim()) * 10;
-            int caledValue = (int)double.Parse(levelCalibratedTextBox.Text.Trim()) * 10;
+            // The value is multiplied before the cast, so the tenths are kept: "3.7" is sent as 37.
+            int actualValue = (int)(double.Parse(levelActualTextBox.Text.Trim()) * 10);
+            int caledValue = (int)(double.Parse(levelCalibratedTextBox.Text.Trim()) * 10);
             // The point comes from the combo box at click time. If the selection changed after the
             // read, the values go to a different point.
             WriteCalInfoResponseV52 response = SerialSession.Protocol.WriteCalInfoCmd(SerialSession.Address, 3, levelComboBox.SelectedIndex + 1, true, actualValue, caledValue);

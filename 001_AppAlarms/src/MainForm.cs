@@ -276,6 +276,7 @@ namespace App.Alarms
             {
                 CaptureMyControlAndItsChildControls(this, savefile.FileName);
             }
+            savefile.Dispose();
         }
 
         private void CaptureMyControlAndItsChildControls(Control ctrl, string FileName)   //控件截图
@@ -286,6 +287,7 @@ namespace App.Alarms
             ctrl.DrawToBitmap(b, new System.Drawing.Rectangle(System.Drawing.Point.Empty, b.Size));
             DrawChildControls(ctrl, b, System.Drawing.Point.Empty);
             b.Save(FileName, System.Drawing.Imaging.ImageFormat.Png);
+            b.Dispose();
         }
 
         /// <summary>

@@ -832,15 +832,15 @@ namespace App.Alarms
                 {
                     System.Windows.Forms.MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
                 }
-
-                SerialSession.BusyState = 0;
-                LV_PrIndicator.Visible = false;
             }
             catch
             {
+                System.Windows.Forms.MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString253()));
             }
             finally
             {
+                SerialSession.BusyState = 0;
+                LV_PrIndicator.Visible = false;
                 parameters.SetValue(105, 0);
             }
 
@@ -872,35 +872,43 @@ namespace App.Alarms
             int index;
             int value;
             bool Lv_bReadSuceess = true;
-            while (true)
+            // The reader is closed however the load ends, so the file is not left open.
+            try
             {
-                output = sr.ReadLine();
-                // Reading stops at the end of the file, at an empty line or at a separator-only
-                // line. Rows read before that point are already applied.
-                if (output == string.Empty || output == null || output == StringDecoder.GetString437())
-                    break;
-                // Fields are split on tab. Field 0 is the key and field 2 is the value, and field
-                // 1, the name, is ignored.
-                item = output.Split(separator);
-                // A row with fewer than three fields ends the load as a failure. Rows already
-                // applied are not rolled back.
-                if (item.Length < 3)
+                while (true)
                 {
-                    Console.WriteLine(StringDecoder.GetString483());
-                    Lv_bReadSuceess = false;
-                    break;
+                    output = sr.ReadLine();
+                    // Reading stops at the end of the file, at an empty line or at a separator-only
+                    // line. Rows read before that point are already applied.
+                    if (output == string.Empty || output == null || output == StringDecoder.GetString437())
+                        break;
+                    // Fields are split on tab. Field 0 is the key and field 2 is the value, and field
+                    // 1, the name, is ignored.
+                    item = output.Split(separator);
+                    // A row with fewer than three fields ends the load as a failure. Rows already
+                    // applied are not rolled back.
+                    if (item.Length < 3)
+                    {
+                        Console.WriteLine(StringDecoder.GetString483());
+                        Lv_bReadSuceess = false;
+                        break;
+                    }
+                    // A field that is not an integer makes int.Parse throw and aborts the load.
+                    index = int.Parse(item[0]);
+                    value = int.Parse(item[2]);
+                    // Keys not in the current table are skipped. Values are not range-checked here;
+                    // the check happens only in btnWriteAll_Click.
+                    if (parameters.Items.ContainsKey(index))
+                    {
+                        parameters.SetValue(index, value);
+                        // Assumes the same key-to-row layout as the grid: key n is row n-1.
+                        gridRows[index - 1].Column3 = value.ToString();
+                    }
                 }
-                // A field that is not an integer makes int.Parse throw and aborts the load.
-                index = int.Parse(item[0]);
-                value = int.Parse(item[2]);
-                // Keys not in the current table are skipped. Values are not range-checked here;
-                // the check happens only in btnWriteAll_Click.
-                if (parameters.Items.ContainsKey(index))
-                {
-                    parameters.SetValue(index, value);
-                    // Assumes the same key-to-row layout as the grid: key n is row n-1.
-                    gridRows[index - 1].Column3 = value.ToString();
-                }
+            }
+            finally
+            {
+                sr.Close();
             }
             if (Lv_bReadSuceess)
             {

@@ -37,10 +37,9 @@ namespace App.Alarms
 
         private void ConfirmTextBox_TextChanged(object sender, EventArgs e)
         {
-            // Only the confirm box's TextChanged is wired, so editing the first box alone leaves
-            // the button state stale until the confirm box changes. Both sides are trimmed, so
-            // "abc " and "abc" count as matching.
-            if (textBoxPassword.Text.Length > 0 && textBoxConfirm.Text.Trim().Equals(textBoxPassword.Text.Trim()))
+            // Both boxes' TextChanged are wired, so editing either one updates the button. Both
+            // sides are trimmed, so "abc " and "abc" count as matching.
+            if (textBoxPassword.Text.Trim().Length > 0 && textBoxConfirm.Text.Trim().Equals(textBoxPassword.Text.Trim()))
                 ControlEx.SetEnabled(buttonOk);
             else
                 ControlEx.SetDisabled(buttonOk);
@@ -94,6 +93,7 @@ namespace App.Alarms
             textBoxPassword.PasswordChar = '*';
             textBoxPassword.Size = new Size(186, 29);
             textBoxPassword.TabIndex = 3;
+            textBoxPassword.TextChanged += new EventHandler(this.ConfirmTextBox_TextChanged);
             textBoxConfirm.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             textBoxConfirm.Location = new Point(129, 94);
             textBoxConfirm.Name = StringDecoder.GetString241();

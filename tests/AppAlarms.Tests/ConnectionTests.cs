@@ -168,6 +168,11 @@ namespace AppAlarms.Tests
                 click(row + "ReadButton");
                 Assert.Equal(0.0, double.Parse(control(row + "CalibratedTextBox").Text));
             }
+            // Level calibration keeps the tenths on the way out and back.
+            control("levelCalibratedTextBox").Text = "12.3";
+            click("levelWriteButton");
+            click("levelReadButton");
+            Assert.Equal(12.3, double.Parse(control("levelCalibratedTextBox").Text));
             click("clearHistoryButton");
             click("clearWarningButton");
         }

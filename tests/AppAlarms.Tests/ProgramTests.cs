@@ -143,10 +143,12 @@ namespace AppAlarms.Tests
             Assert.Equal("3333", grid.Rows[8].Cells[2].Value.ToString());
             Assert.True(Ui.Get<UIButton>(page, "LV_btnWriteAA").Enabled);
 
-            // The page leaves an opened file open, so the short table goes to a file of its own.
-            string shortFile = file + ".short";
-            File.WriteAllLines(shortFile, new[] { lines[0], "5\t7" }, Encoding.Default);
-            Assert.Equal(new[] { Ui.Failure }, Ui.Answer(() => Ui.Click(Ui.Get<UIButton>(page, "LV_btnOpenFile")), fileName: shortFile));
+            // The page closes an opened file again, after a short row and after a field that is no number.
+            File.WriteAllLines(file, new[] { lines[0], "5\t7" }, Encoding.Default);
+            Assert.Equal(new[] { Ui.Failure }, Ui.Answer(() => Ui.Click(Ui.Get<UIButton>(page, "LV_btnOpenFile")), fileName: file));
+            File.WriteAllLines(file, new[] { lines[0], "5\tx\tseven" }, Encoding.Default);
+            Assert.ThrowsAny<Exception>(() => Ui.Answer(() => Ui.Click(Ui.Get<UIButton>(page, "LV_btnOpenFile")), fileName: file));
+            File.WriteAllLines(file, lines, Encoding.Default);
             form.Hide();
         }
 
@@ -223,14 +225,18 @@ namespace AppAlarms.Tests
             Ui.Settings.Write(PasswordVerifier.Section, PasswordVerifier.Key, "s3cret");
             MainForm form = Ui.NewMainForm();
             UIButton expert = Ui.Get<UIButton>(form.GetPage(1001), "expertButton");
-            bool okEnabledOnMismatch = true;
+            bool okEnabledOnMismatch = false;
             string[] shown = null;
             Action<string> tryPassword = password => Ui.Answer(() => Ui.Click(expert), onForm: dialog =>
             {
                 Ui.Get<TextBox>(dialog, "textBoxPassword").Text = password;
                 Ui.Get<TextBox>(dialog, "textBoxConfirm").Text = password + "x";
-                okEnabledOnMismatch &= Ui.Get<UIButton>(dialog, "buttonOk").Enabled;
+                okEnabledOnMismatch |= Ui.Get<UIButton>(dialog, "buttonOk").Enabled;
                 Ui.Get<TextBox>(dialog, "textBoxConfirm").Text = password;
+                // Editing the first box alone after a match disables the button again.
+                Ui.Get<TextBox>(dialog, "textBoxPassword").Text = password + "y";
+                okEnabledOnMismatch |= Ui.Get<UIButton>(dialog, "buttonOk").Enabled;
+                Ui.Get<TextBox>(dialog, "textBoxPassword").Text = password;
                 shown = Ui.Answer(() => Ui.Click(Ui.Get<UIButton>(dialog, "buttonOk"))).ToArray();
                 if (dialog.Visible) dialog.Close();
             });
