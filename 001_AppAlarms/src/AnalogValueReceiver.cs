@@ -80,7 +80,7 @@ namespace App.Alarms
         /// <summary>
         /// The footer's status callback.
         /// </summary>
-        public static void A(MainForm.StatusUpdater updater)
+        public static void SetStatusUpdater(MainForm.StatusUpdater updater)
         {
             status = updater;
         }

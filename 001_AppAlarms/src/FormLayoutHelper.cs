@@ -20,9 +20,9 @@ namespace App.Alarms
         }
 
         /// <summary>
-        /// Restores what B saved, then saves again whenever the window moves.
+        /// Restores what SaveLayout saved, then saves again whenever the window moves.
         /// </summary>
-        public void A(Control control)
+        public void RestoreLayout(Control control)
         {
             Form form = control as Form;
             IniFile iniFile = Settings();
@@ -44,15 +44,15 @@ namespace App.Alarms
             restored = true;
             if (form != null)
             {
-                form.LocationChanged += (sender, e) => B(form);
+                form.LocationChanged += (sender, e) => SaveLayout(form);
             }
         }
 
         /// <summary>
         /// Saves the state, and the bounds while the window is neither maximised nor minimised.
-        /// Does nothing before A has restored, so the designer's size cannot overwrite the saved one.
+        /// Does nothing before RestoreLayout has restored, so the designer's size cannot overwrite the saved one.
         /// </summary>
-        public void B(Form form)
+        public void SaveLayout(Form form)
         {
             if (!restored || form.WindowState == FormWindowState.Minimized)
             {

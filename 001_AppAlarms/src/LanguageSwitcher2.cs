@@ -16,13 +16,13 @@ namespace App.Alarms
         private readonly Dictionary<Control, string> shown = new Dictionary<Control, string>();
 
         /// <summary>
-        /// Made once by the main window, which then passes itself to A on every switch.
+        /// Made once by the main window, which then passes itself to Apply on every switch.
         /// </summary>
         public LanguageSwitcher2(MainForm mainForm)
         {
         }
 
-        public void A(Form form, CultureInfo culture)
+        public void Apply(Form form, CultureInfo culture)
         {
             Thread.CurrentThread.CurrentUICulture = culture;
             Switch(form, culture);

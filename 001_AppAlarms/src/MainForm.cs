@@ -145,7 +145,7 @@ namespace App.Alarms
            // missing key or any other value falls back to English.
            if(iniFile.Read(StringDecoder.GetString1(), StringDecoder.GetString2(), null)==StringDecoder.GetString3())
             {
-                LanguageSwitcher.A(this, ChineseCulture);
+                LanguageSwitcher.Apply(this, ChineseCulture);
                 CurrentCulture = ChineseCulture;
 
                 this.Header.Nodes[0].Text = StringDecoder.GetString4();
@@ -158,7 +158,7 @@ namespace App.Alarms
             }
             else
             {
-                LanguageSwitcher.A(this, EnglishCulture);
+                LanguageSwitcher.Apply(this, EnglishCulture);
                 CurrentCulture = EnglishCulture;
 
                 this.Header.Nodes[0].Text = StringDecoder.GetString11();
@@ -177,13 +177,13 @@ namespace App.Alarms
 
            // Registers LOG as the receiver's status callback; the labels and light it touches
            // already exist after InitializeComponent.
-           AnalogValueReceiver.A(new StatusUpdater(LOG));
+           AnalogValueReceiver.SetStatusUpdater(new StatusUpdater(LOG));
         }
 
         private void frmMain_Load(object sender, EventArgs e)
         {
             // Restores saved layout once the form is loaded.
-            IniConfig.A((Control)this);
+            IniConfig.RestoreLayout(this);
         }
 
 
@@ -193,7 +193,7 @@ namespace App.Alarms
             // layout.
             if (this.WindowState == FormWindowState.Minimized)
                 return;
-            IniConfig.B(this);
+            IniConfig.SaveLayout(this);
         }
 
         /// <summary>
@@ -203,7 +203,7 @@ namespace App.Alarms
         private void exchangeLanguage_Click(object sender, EventArgs e)
         {
             CurrentCulture = EnglishCulture;
-            LanguageSwitcher.A(this, EnglishCulture);
+            LanguageSwitcher.Apply(this, EnglishCulture);
 
             this.Header.Nodes[0].Text = StringDecoder.GetString11();
             this.Header.Nodes[1].Text = StringDecoder.GetString12();
@@ -230,7 +230,7 @@ namespace App.Alarms
         private void exchangeLanguageToChinese_Click(object sender, EventArgs e)
         {
             CurrentCulture = ChineseCulture;
-            LanguageSwitcher.A(this, ChineseCulture);
+            LanguageSwitcher.Apply(this, ChineseCulture);
 
             this.Header.Nodes[0].Text = StringDecoder.GetString4();
             this.Header.Nodes[1].Text = StringDecoder.GetString25();
@@ -261,7 +261,7 @@ namespace App.Alarms
 
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
-            ShutdownHelper.B();
+            ShutdownHelper.Shutdown();
         }
 
        private void saveScreenButton_Click(object sender, EventArgs e)

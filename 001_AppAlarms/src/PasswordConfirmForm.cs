@@ -32,7 +32,7 @@ namespace App.Alarms
         {
             // The password is trimmed here too, so the value checked equals what the match test
             // compared.
-            PasswordVerifier.A(textBoxPassword.Text.Trim());
+            PasswordVerifier.Verify(textBoxPassword.Text.Trim());
         }
 
         private void ConfirmTextBox_TextChanged(object sender, EventArgs e)

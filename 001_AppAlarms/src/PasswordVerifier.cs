@@ -13,7 +13,7 @@ namespace App.Alarms
         public const string Section = "Expert";
         public const string Key = "Password";
 
-        public static void A(string password)
+        public static void Verify(string password)
         {
             IniFile iniFile = new IniFile(Path.Combine(Application.StartupPath, StringDecoder.GetString0()));
             string expected = iniFile.Read(Section, Key, string.Empty);

@@ -5,7 +5,7 @@ namespace App.Alarms
     /// </summary>
     public static class ShutdownHelper
     {
-        public static void B()
+        public static void Shutdown()
         {
             AnalogValueReceiver.ClosePort();
         }
