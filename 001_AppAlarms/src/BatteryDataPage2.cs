@@ -29,10 +29,10 @@ namespace App.Alarms
         private DataGridViewTextBoxColumn temperature2Column;
         private DataGridViewTextBoxColumn temperature3Column;
         private DataGridViewTextBoxColumn temperature4Column;
-        private DataGridViewTextBoxColumn column14;
-        private DataGridViewTextBoxColumn column15;
-        private DataGridViewTextBoxColumn statusColumn1;
-        private DataGridViewTextBoxColumn statusColumn2;
+        private DataGridViewTextBoxColumn temperature5Column;
+        private DataGridViewTextBoxColumn temperature6Column;
+        private DataGridViewTextBoxColumn alarmMessageColumn;
+        private DataGridViewTextBoxColumn powerStatusColumn;
         private DataGridViewTextBoxColumn balanceStateColumn;
         private DataGridViewTextBoxColumn cellVoltage1Column;
         private DataGridViewTextBoxColumn cellVoltage2Column;
@@ -81,15 +81,15 @@ namespace App.Alarms
 
         }
 
-        private void AddRow(Object A_0)
+        private void AddRow(Object grid)
         {
-            if (A_0 is DataGridView)
-                (A_0 as DataGridView).Rows.Add(1);
+            if (grid is DataGridView)
+                (grid as DataGridView).Rows.Add(1);
         }
 
         public delegate void ReadingHandler(ReadAnalogValuesResponsV52 _lastpackage, string _lastAlmsg, string _lastPweronStu);
 
-        public delegate void AddRowHandler(Object A_0);
+        public delegate void AddRowHandler(Object grid);
 
 
         public void AppendReading(ReadAnalogValuesResponsV52 _lastpackage, string _lastAlmsg, string _lastPweronStu)
@@ -169,7 +169,7 @@ namespace App.Alarms
 
         }
 
-        private void ExportButton_Click(object A_0, EventArgs A_1)
+        private void ExportButton_Click(object sender, EventArgs e)
         {
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             saveFileDialog.Filter = StringDecoder.GetString512();
@@ -231,7 +231,7 @@ namespace App.Alarms
             }
         }
 
-        private void ClearButton_Click(object A_0, EventArgs A_1)
+        private void ClearButton_Click(object sender, EventArgs e)
         {
             MessageBoxButtons messButton = MessageBoxButtons.OKCancel;
             DialogResult dr = MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString513()), 
@@ -249,13 +249,13 @@ namespace App.Alarms
         /// Disposes the designer container when called from Dispose(); the base class then releases
         /// the control itself.
         /// </summary>
-        protected override void Dispose(bool A_0)
+        protected override void Dispose(bool disposing)
         {
-            if (A_0 && (this.components != null))
+            if (disposing && (this.components != null))
             {
                 this.components.Dispose();
             }
-            base.Dispose(A_0);
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
@@ -275,10 +275,10 @@ namespace App.Alarms
             temperature2Column = new DataGridViewTextBoxColumn();
             temperature3Column = new DataGridViewTextBoxColumn();
             temperature4Column = new DataGridViewTextBoxColumn();
-            column14 = new DataGridViewTextBoxColumn();
-            column15 = new DataGridViewTextBoxColumn();
-            statusColumn1 = new DataGridViewTextBoxColumn();
-            statusColumn2 = new DataGridViewTextBoxColumn();
+            temperature5Column = new DataGridViewTextBoxColumn();
+            temperature6Column = new DataGridViewTextBoxColumn();
+            alarmMessageColumn = new DataGridViewTextBoxColumn();
+            powerStatusColumn = new DataGridViewTextBoxColumn();
             balanceStateColumn = new DataGridViewTextBoxColumn();
             cellVoltage1Column = new DataGridViewTextBoxColumn();
             cellVoltage2Column = new DataGridViewTextBoxColumn();
@@ -309,7 +309,7 @@ namespace App.Alarms
             dataGridView.AllowUserToDeleteRows = false;
             dataGridView.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             dataGridView.Columns.AddRange(new DataGridViewColumn[] { timeColumn, addressColumn, voltageColumn, currentColumn, socColumn, sohColumn, remainingCapacityColumn, fullCapacityColumn, minCellVoltageColumn, maxCellVoltageColumn, 
-                temperature1Column, temperature2Column, temperature3Column, temperature4Column, column14, column15, statusColumn1, statusColumn2, balanceStateColumn, cellVoltage1Column, 
+                temperature1Column, temperature2Column, temperature3Column, temperature4Column, temperature5Column, temperature6Column, alarmMessageColumn, powerStatusColumn, balanceStateColumn, cellVoltage1Column, 
                 cellVoltage2Column, cellVoltage3Column, cellVoltage4Column, cellVoltage5Column, cellVoltage6Column, cellVoltage7Column, cellVoltage8Column, cellVoltage9Column, cellVoltage10Column, cellVoltage11Column, 
                 cellVoltage12Column, cellVoltage13Column, cellVoltage14Column, cellVoltage15Column, cellVoltage16Column});
             dataGridView.Dock = DockStyle.Fill;
@@ -376,22 +376,22 @@ namespace App.Alarms
             temperature4Column.Name = StringDecoder.GetString539();
             temperature4Column.ReadOnly = true;
             temperature4Column.SortMode = DataGridViewColumnSortMode.NotSortable;
-            column14.HeaderText = StringDecoder.GetString248();
-            column14.Name = StringDecoder.GetString540();
-            column14.ReadOnly = true;
-            column14.SortMode = DataGridViewColumnSortMode.NotSortable;
-            column15.HeaderText = StringDecoder.GetString247();
-            column15.Name = StringDecoder.GetString541();
-            column15.ReadOnly = true;
-            column15.SortMode = DataGridViewColumnSortMode.NotSortable;
-            statusColumn1.HeaderText = StringDecoder.GetString542();
-            statusColumn1.Name = StringDecoder.GetString543();
-            statusColumn1.ReadOnly = true;
-            statusColumn1.SortMode = DataGridViewColumnSortMode.NotSortable;
-            statusColumn2.HeaderText = StringDecoder.GetString544();
-            statusColumn2.Name = StringDecoder.GetString545();
-            statusColumn2.ReadOnly = true;
-            statusColumn2.SortMode = DataGridViewColumnSortMode.NotSortable;
+            temperature5Column.HeaderText = StringDecoder.GetString248();
+            temperature5Column.Name = StringDecoder.GetString540();
+            temperature5Column.ReadOnly = true;
+            temperature5Column.SortMode = DataGridViewColumnSortMode.NotSortable;
+            temperature6Column.HeaderText = StringDecoder.GetString247();
+            temperature6Column.Name = StringDecoder.GetString541();
+            temperature6Column.ReadOnly = true;
+            temperature6Column.SortMode = DataGridViewColumnSortMode.NotSortable;
+            alarmMessageColumn.HeaderText = StringDecoder.GetString542();
+            alarmMessageColumn.Name = StringDecoder.GetString543();
+            alarmMessageColumn.ReadOnly = true;
+            alarmMessageColumn.SortMode = DataGridViewColumnSortMode.NotSortable;
+            powerStatusColumn.HeaderText = StringDecoder.GetString544();
+            powerStatusColumn.Name = StringDecoder.GetString545();
+            powerStatusColumn.ReadOnly = true;
+            powerStatusColumn.SortMode = DataGridViewColumnSortMode.NotSortable;
             balanceStateColumn.HeaderText = StringDecoder.GetString546();
             balanceStateColumn.Name = StringDecoder.GetString547();
             balanceStateColumn.ReadOnly = true;
