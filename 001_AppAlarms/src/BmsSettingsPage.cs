@@ -107,15 +107,15 @@ namespace App.Alarms {
         public BmsSettingsPage() {
             InitializeComponent();
 
-            ((UIUserControl)infoGroupBox).RectColor = Color.Transparent;
-            ((UIUserControl)levelCalibrationGroupBox).RectColor = Color.Transparent;
-            ((UIUserControl)calibrationGroupBox).RectColor = Color.Transparent;
-            ((UIUserControl)dischargeGroupBox).RectColor = Color.Transparent;
-            ((UIUserControl)clearGroupBox).RectColor = Color.Transparent;
-            ((UIUserControl)cycleCountGroupBox).RectColor = Color.Transparent;
-            ((UIUserControl)capacityGroupBox).RectColor = Color.Transparent;
-            ((UIUserControl)rtcGroupBox).RectColor = Color.Transparent;
-            ((UIUserControl)recordTimeGroupBox).RectColor = Color.Transparent;
+            infoGroupBox.RectColor = Color.Transparent;
+            levelCalibrationGroupBox.RectColor = Color.Transparent;
+            calibrationGroupBox.RectColor = Color.Transparent;
+            dischargeGroupBox.RectColor = Color.Transparent;
+            clearGroupBox.RectColor = Color.Transparent;
+            cycleCountGroupBox.RectColor = Color.Transparent;
+            capacityGroupBox.RectColor = Color.Transparent;
+            rtcGroupBox.RectColor = Color.Transparent;
+            recordTimeGroupBox.RectColor = Color.Transparent;
 
             // Moves every control other than a Panel into contentPanel, so it scrolls with the
             // rest inside the auto-scrolling panel.
@@ -342,16 +342,16 @@ namespace App.Alarms {
         /// </summary>
         private void WriteInfoButton_Click(object sender, EventArgs e) {
             if (SerialSession.Protocol == null) return;
-            string text = companyNameTextBox.Text.Trim();
-            string text2 = manufactureDateTextBox.Text.Trim();
-            string text3 = moduleNameTextBox.Text.Trim();
-            string text4 = versionTextBox.Text.Trim();
-            string text5 = batteryTypeTextBox.Text.Trim();
-            string text6 = serialNumberTextBox.Text.Trim();
-            string text7 = serialNumber2TextBox.Text.Trim();
+            string companyName = companyNameTextBox.Text.Trim();
+            string manufactureDate = manufactureDateTextBox.Text.Trim();
+            string moduleName = moduleNameTextBox.Text.Trim();
+            string version = versionTextBox.Text.Trim();
+            string batteryType = batteryTypeTextBox.Text.Trim();
+            string serialNumber = serialNumberTextBox.Text.Trim();
+            string serialNumber2 = serialNumber2TextBox.Text.Trim();
             // The seven byte arrays are passed in the order company, date, module, version, type,
             // serial number, second serial number. This order must match the command's parameters.
-            WriteBmsInfosResponseV52 response = SerialSession.Protocol.WriteBmsInfosCmd(SerialSession.Address, System.Text.Encoding.Default.GetBytes(text), System.Text.Encoding.Default.GetBytes(text2), System.Text.Encoding.Default.GetBytes(text3), System.Text.Encoding.Default.GetBytes(text4), System.Text.Encoding.Default.GetBytes(text5), System.Text.Encoding.Default.GetBytes(text6), System.Text.Encoding.Default.GetBytes(text7));
+            WriteBmsInfosResponseV52 response = SerialSession.Protocol.WriteBmsInfosCmd(SerialSession.Address, System.Text.Encoding.Default.GetBytes(companyName), System.Text.Encoding.Default.GetBytes(manufactureDate), System.Text.Encoding.Default.GetBytes(moduleName), System.Text.Encoding.Default.GetBytes(version), System.Text.Encoding.Default.GetBytes(batteryType), System.Text.Encoding.Default.GetBytes(serialNumber), System.Text.Encoding.Default.GetBytes(serialNumber2));
             if (response._rtn == 0) {
                 MessageBox.Show(Translator.Translate(MainForm.CurrentCulture, StringDecoder.GetString251()));
             } else {
