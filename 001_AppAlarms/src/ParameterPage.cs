@@ -18,7 +18,7 @@ namespace App.Alarms
     {
         private UIDataGridView uiDataGridView2;
         private UIButton LV_btnRead;
-        private UIButton LV_btnWriteAA;
+        private UIButton LV_btnWriteAll;
         private UIButton LV_btnOpenFile;
         private UIButton LV_btnSaveFile;
         private UIButton LV_btnWrite;
@@ -36,7 +36,7 @@ namespace App.Alarms
         Label label1;
         Label label2;
         Label label7;
-        ComboBox LV_cmbAddrType;
+        ComboBox LV_cmbCanProt;
         ComboBox LV_cmb485Prot;
         ComboBox LV_cmbbaudrate;
         ComboBox LV_cmbCanBaud;
@@ -131,26 +131,26 @@ namespace App.Alarms
             // Seventeen entries, indexes 0 to 16. This matches the 0..16 range for key 100.
             LV_cmb485Prot.SelectedIndex = 0;
 
-            LV_cmbAddrType.Items.Clear();
-            LV_cmbAddrType.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T0.ToString(), StringDecoder.GetString31()));
-            LV_cmbAddrType.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T1.ToString(), StringDecoder.GetString452()));
-            LV_cmbAddrType.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T2.ToString(), StringDecoder.GetString465()));
-            LV_cmbAddrType.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T3.ToString(), StringDecoder.GetString454()));
-            LV_cmbAddrType.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T4.ToString(), StringDecoder.GetString455()));
-            LV_cmbAddrType.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T5.ToString(), StringDecoder.GetString466()));
-            LV_cmbAddrType.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T6.ToString(), StringDecoder.GetString467()));
-            LV_cmbAddrType.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T7.ToString(), StringDecoder.GetString468()));
-            LV_cmbAddrType.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T8.ToString(), StringDecoder.GetString469()));
-            LV_cmbAddrType.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T9.ToString(), StringDecoder.GetString470()));
-            LV_cmbAddrType.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T10.ToString(), StringDecoder.GetString471()));
-            LV_cmbAddrType.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T11.ToString(), StringDecoder.GetString472()));
-            LV_cmbAddrType.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T12.ToString(), StringDecoder.GetString473()));
-            LV_cmbAddrType.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T13.ToString(), StringDecoder.GetString474()));
-            LV_cmbAddrType.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T14.ToString(), StringDecoder.GetString475()));
-            LV_cmbAddrType.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T15.ToString(), StringDecoder.GetString22()));
-            LV_cmbAddrType.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T16.ToString(), StringDecoder.GetString22()));
+            LV_cmbCanProt.Items.Clear();
+            LV_cmbCanProt.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T0.ToString(), StringDecoder.GetString31()));
+            LV_cmbCanProt.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T1.ToString(), StringDecoder.GetString452()));
+            LV_cmbCanProt.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T2.ToString(), StringDecoder.GetString465()));
+            LV_cmbCanProt.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T3.ToString(), StringDecoder.GetString454()));
+            LV_cmbCanProt.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T4.ToString(), StringDecoder.GetString455()));
+            LV_cmbCanProt.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T5.ToString(), StringDecoder.GetString466()));
+            LV_cmbCanProt.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T6.ToString(), StringDecoder.GetString467()));
+            LV_cmbCanProt.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T7.ToString(), StringDecoder.GetString468()));
+            LV_cmbCanProt.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T8.ToString(), StringDecoder.GetString469()));
+            LV_cmbCanProt.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T9.ToString(), StringDecoder.GetString470()));
+            LV_cmbCanProt.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T10.ToString(), StringDecoder.GetString471()));
+            LV_cmbCanProt.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T11.ToString(), StringDecoder.GetString472()));
+            LV_cmbCanProt.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T12.ToString(), StringDecoder.GetString473()));
+            LV_cmbCanProt.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T13.ToString(), StringDecoder.GetString474()));
+            LV_cmbCanProt.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T14.ToString(), StringDecoder.GetString475()));
+            LV_cmbCanProt.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T15.ToString(), StringDecoder.GetString22()));
+            LV_cmbCanProt.Items.Add(iniFile.Read(StringDecoder.GetString464(), CanProt.T16.ToString(), StringDecoder.GetString22()));
             // Seventeen entries, indexes 0 to 16. This matches the 0..16 range for key 101.
-            LV_cmbAddrType.SelectedIndex = 0;
+            LV_cmbCanProt.SelectedIndex = 0;
 
             // Writes back the names just read. Missing entries get their defaults, and existing
             // entries are left with the same text.
@@ -171,23 +171,23 @@ namespace App.Alarms
             iniFile.Write(StringDecoder.GetString451(), RS485Prot.T14.ToString(), LV_cmb485Prot.Items[14].ToString());
             iniFile.Write(StringDecoder.GetString451(), RS485Prot.T15.ToString(), LV_cmb485Prot.Items[15].ToString());
             iniFile.Write(StringDecoder.GetString451(), RS485Prot.T16.ToString(), LV_cmb485Prot.Items[16].ToString());
-            iniFile.Write(StringDecoder.GetString464(), CanProt.T0.ToString(), LV_cmbAddrType.Items[0].ToString());
-            iniFile.Write(StringDecoder.GetString464(), CanProt.T1.ToString(), LV_cmbAddrType.Items[1].ToString());
-            iniFile.Write(StringDecoder.GetString464(), CanProt.T2.ToString(), LV_cmbAddrType.Items[2].ToString());
-            iniFile.Write(StringDecoder.GetString464(), CanProt.T3.ToString(), LV_cmbAddrType.Items[3].ToString());
-            iniFile.Write(StringDecoder.GetString464(), CanProt.T4.ToString(), LV_cmbAddrType.Items[4].ToString());
-            iniFile.Write(StringDecoder.GetString464(), CanProt.T5.ToString(), LV_cmbAddrType.Items[5].ToString());
-            iniFile.Write(StringDecoder.GetString464(), CanProt.T6.ToString(), LV_cmbAddrType.Items[6].ToString());
-            iniFile.Write(StringDecoder.GetString464(), CanProt.T7.ToString(), LV_cmbAddrType.Items[7].ToString());
-            iniFile.Write(StringDecoder.GetString464(), CanProt.T8.ToString(), LV_cmbAddrType.Items[8].ToString());
-            iniFile.Write(StringDecoder.GetString464(), CanProt.T9.ToString(), LV_cmbAddrType.Items[9].ToString());
-            iniFile.Write(StringDecoder.GetString464(), CanProt.T10.ToString(), LV_cmbAddrType.Items[10].ToString());
-            iniFile.Write(StringDecoder.GetString464(), CanProt.T11.ToString(), LV_cmbAddrType.Items[11].ToString());
-            iniFile.Write(StringDecoder.GetString464(), CanProt.T12.ToString(), LV_cmbAddrType.Items[12].ToString());
-            iniFile.Write(StringDecoder.GetString464(), CanProt.T13.ToString(), LV_cmbAddrType.Items[13].ToString());
-            iniFile.Write(StringDecoder.GetString464(), CanProt.T14.ToString(), LV_cmbAddrType.Items[14].ToString());
-            iniFile.Write(StringDecoder.GetString464(), CanProt.T15.ToString(), LV_cmbAddrType.Items[15].ToString());
-            iniFile.Write(StringDecoder.GetString464(), CanProt.T16.ToString(), LV_cmbAddrType.Items[16].ToString());
+            iniFile.Write(StringDecoder.GetString464(), CanProt.T0.ToString(), LV_cmbCanProt.Items[0].ToString());
+            iniFile.Write(StringDecoder.GetString464(), CanProt.T1.ToString(), LV_cmbCanProt.Items[1].ToString());
+            iniFile.Write(StringDecoder.GetString464(), CanProt.T2.ToString(), LV_cmbCanProt.Items[2].ToString());
+            iniFile.Write(StringDecoder.GetString464(), CanProt.T3.ToString(), LV_cmbCanProt.Items[3].ToString());
+            iniFile.Write(StringDecoder.GetString464(), CanProt.T4.ToString(), LV_cmbCanProt.Items[4].ToString());
+            iniFile.Write(StringDecoder.GetString464(), CanProt.T5.ToString(), LV_cmbCanProt.Items[5].ToString());
+            iniFile.Write(StringDecoder.GetString464(), CanProt.T6.ToString(), LV_cmbCanProt.Items[6].ToString());
+            iniFile.Write(StringDecoder.GetString464(), CanProt.T7.ToString(), LV_cmbCanProt.Items[7].ToString());
+            iniFile.Write(StringDecoder.GetString464(), CanProt.T8.ToString(), LV_cmbCanProt.Items[8].ToString());
+            iniFile.Write(StringDecoder.GetString464(), CanProt.T9.ToString(), LV_cmbCanProt.Items[9].ToString());
+            iniFile.Write(StringDecoder.GetString464(), CanProt.T10.ToString(), LV_cmbCanProt.Items[10].ToString());
+            iniFile.Write(StringDecoder.GetString464(), CanProt.T11.ToString(), LV_cmbCanProt.Items[11].ToString());
+            iniFile.Write(StringDecoder.GetString464(), CanProt.T12.ToString(), LV_cmbCanProt.Items[12].ToString());
+            iniFile.Write(StringDecoder.GetString464(), CanProt.T13.ToString(), LV_cmbCanProt.Items[13].ToString());
+            iniFile.Write(StringDecoder.GetString464(), CanProt.T14.ToString(), LV_cmbCanProt.Items[14].ToString());
+            iniFile.Write(StringDecoder.GetString464(), CanProt.T15.ToString(), LV_cmbCanProt.Items[15].ToString());
+            iniFile.Write(StringDecoder.GetString464(), CanProt.T16.ToString(), LV_cmbCanProt.Items[16].ToString());
 
             // Ranges are reloaded on every Page_Load, so edits to the settings file take effect
             // after the next read.
@@ -525,7 +525,7 @@ namespace App.Alarms
 
             LV_cmb485Prot.SelectedIndex = parameters.Items[100].GetValue();
 
-            this.LV_cmbAddrType.SelectedIndex = parameters.Items[101].GetValue();
+            this.LV_cmbCanProt.SelectedIndex = parameters.Items[101].GetValue();
 
         }
 
@@ -565,7 +565,7 @@ namespace App.Alarms
             parameters.Items[6].SetValue(LV_cmbCanBaud.SelectedIndex);
             parameters.Items[88].SetValue(LV_cmbbaudrate.SelectedIndex);
             parameters.Items[100].SetValue(LV_cmb485Prot.SelectedIndex);
-            parameters.Items[101].SetValue(LV_cmbAddrType.SelectedIndex);
+            parameters.Items[101].SetValue(LV_cmbCanProt.SelectedIndex);
         }
 
 
@@ -575,7 +575,7 @@ namespace App.Alarms
         private void btnRead_Click(object sender, EventArgs e)
         {
             ///批量读操作
-            if ((object)SerialSession.Protocol == null)
+            if (SerialSession.Protocol == null)
                 return;
 
             this.Invoke(new Action(this.ShowProgress));
@@ -589,7 +589,7 @@ namespace App.Alarms
                 rawParameters.Load(readParemeterResponse._paremeters);
                 parameters = this.ConvertFromDevice(rawParameters);
                 ControlEx.SetEnabled(LV_btnWrite);
-                ControlEx.SetEnabled(LV_btnWriteAA);
+                ControlEx.SetEnabled(LV_btnWriteAll);
                 // Page_Load rebuilds the grid from the new values, then ShowConfig restores the
                 // combo and checkbox state that Page_Load reset to defaults.
                 this.Page_Load(null, null);
@@ -613,38 +613,30 @@ namespace App.Alarms
         /// </summary>
         ParameterSet ConvertFromDevice(ParameterSet source)
         {
-            ParameterSet Lv_derepareadhhh = ((ICloneable)source).Clone() as ParameterSet;
+            ParameterSet converted = ((ICloneable)source).Clone() as ParameterSet;
 
-            foreach (KeyValuePair<int, ParameterSet.ParameterItem> item in Lv_derepareadhhh.Items)
+            foreach (KeyValuePair<int, ParameterSet.ParameterItem> item in converted.Items)
             {
                 // Key 3 is divided by 10 with integer division, so the last digit is dropped: raw
                 // 985 shows as 98.
                 if (item.Key == 3)
                 {
-                    ParameterSet.ParameterItem Lt_off = item.Value;
-
-                    Lt_off.SetValue(Lt_off.GetValue() / 10);
+                    item.Value.SetValue(item.Value.GetValue() / 10);
                 }
                 else if ((item.Key >= 20 && item.Key <= 33) || (item.Key >= 55 && item.Key <= 70) || (item.Key >= 94 && item.Key <= 97) || item.Key == 7 || item.Key == 8)
                 {
-                    ParameterSet.ParameterItem Lt_off = item.Value;
-
-                    Lt_off.SetValue(Lt_off.GetValue() - 40);
+                    item.Value.SetValue(item.Value.GetValue() - 40);
                 }
                 else if ((item.Key >= 16 && item.Key <= 19) || item.Key == 49 || item.Key == 51 || item.Key == 52 || item.Key == 54)
                 {
-                    ParameterSet.ParameterItem Lt_off = item.Value;
-
-                    Lt_off.SetValue(Lt_off.GetValue() * 2);
+                    item.Value.SetValue(item.Value.GetValue() * 2);
                 }
                 else if ((item.Key >= 34 && item.Key <= 37) || item.Key == 42 || item.Key == 45 || item.Key == 50 || item.Key == 53 || (item.Key >= 71 && item.Key <= 74) || (item.Key >= 76 && item.Key <= 80) || (item.Key >= 82 && item.Key <= 85) || item.Key == 87 || item.Key == 91 || item.Key == 93)
                 {
-                    ParameterSet.ParameterItem Lt_off = item.Value;
-
-                    Lt_off.SetValue(Lt_off.GetValue() * 10);
+                    item.Value.SetValue(item.Value.GetValue() * 10);
                 }
             }
-            return Lv_derepareadhhh;
+            return converted;
         }
 
         /// <summary>
@@ -654,23 +646,19 @@ namespace App.Alarms
         /// </summary>
         ParameterSet ConvertToDevice(ParameterSet source)
         {
-            ParameterSet Lv_derepareadhhh = ((ICloneable)source).Clone() as ParameterSet;
+            ParameterSet converted = ((ICloneable)source).Clone() as ParameterSet;
 
-            foreach (KeyValuePair<int, ParameterSet.ParameterItem> item in Lv_derepareadhhh.Items)
+            foreach (KeyValuePair<int, ParameterSet.ParameterItem> item in converted.Items)
             {
                 if (item.Key == 3)
                 {
-                    ParameterSet.ParameterItem Lt_off = item.Value;
-
                     // A displayed 98 is sent as 980. A raw 985 that was read and written back
                     // unchanged therefore returns as 980.
-                    Lt_off.SetValue(Lt_off.GetValue() * 10);
+                    item.Value.SetValue(item.Value.GetValue() * 10);
                 }
                 else if ((item.Key >= 20 && item.Key <= 33) || (item.Key >= 55 && item.Key <= 70) || (item.Key >= 94 && item.Key <= 97) || item.Key == 7 || item.Key == 8)
                 {
-                    ParameterSet.ParameterItem Lt_off = item.Value;
-
-                    Lt_off.SetValue(Lt_off.GetValue() + 40);
+                    item.Value.SetValue(item.Value.GetValue() + 40);
                 }
                 else if ((item.Key >= 16 && item.Key <= 19) || item.Key == 49 || item.Key == 51 || item.Key == 52 || item.Key == 54)
                 {
@@ -681,7 +669,7 @@ namespace App.Alarms
                     item.Value.SetValue(item.Value.GetValue() / 10);
                 }
             }
-            return Lv_derepareadhhh;
+            return converted;
         }
 
         /// <summary>
@@ -690,7 +678,7 @@ namespace App.Alarms
         /// </summary>
         private void btnWriteAll_Click(object sender, EventArgs e)
         {
-            if ((object)SerialSession.Protocol == null) return;
+            if (SerialSession.Protocol == null) return;
             foreach (int key in parameters.Items.Keys)
             {
                 int iCurValue = parameters.Items[key].GetValue();
@@ -733,7 +721,7 @@ namespace App.Alarms
         /// controls follow the current expert mode, and both write buttons are disabled until a new
         /// read or file load.
         /// </summary>
-        private void btnCancel_Click(object sender, EventArgs e)
+        private void Page_Enter(object sender, EventArgs e)
         {
             if (!SerialSession.IsExpertMode)
             {
@@ -751,7 +739,7 @@ namespace App.Alarms
                 ControlEx.SetEnabled(LV_cmbbaudrate);
                 ControlEx.SetEnabled(LV_cmbCanBaud);
             }
-            ControlEx.SetDisabled(LV_btnWriteAA);
+            ControlEx.SetDisabled(LV_btnWriteAll);
             ControlEx.SetDisabled(LV_btnWrite);
         }
 
@@ -811,7 +799,7 @@ namespace App.Alarms
         /// </summary>
         private void btnWrite_Click(object sender, EventArgs e)
         {
-            if ((object)SerialSession.Protocol == null) return;
+            if (SerialSession.Protocol == null) return;
 
             parameters.SetValue(105, 1);
             LV_PrIndicator.Visible = true;
@@ -916,7 +904,7 @@ namespace App.Alarms
                 uiDataGridView2.Refresh();
                 this.ShowConfig();
                 ControlEx.SetEnabled(LV_btnWrite);
-                ControlEx.SetEnabled(LV_btnWriteAA);
+                ControlEx.SetEnabled(LV_btnWriteAll);
             }
             else
             {
@@ -1007,7 +995,7 @@ namespace App.Alarms
         {
             this.uiDataGridView2 = new UIDataGridView();
             this.LV_btnRead = new UIButton();
-            this.LV_btnWriteAA = new UIButton();
+            this.LV_btnWriteAll = new UIButton();
             this.LV_btnOpenFile = new UIButton();
             this.LV_btnSaveFile = new UIButton();
             this.LV_btnWrite = new UIButton();
@@ -1019,7 +1007,7 @@ namespace App.Alarms
             this.label2 = new Label();
             this.label3 = new Label();
             this.label7 = new Label();
-            this.LV_cmbAddrType = new ComboBox();
+            this.LV_cmbCanProt = new ComboBox();
             this.LV_cmb485Prot = new ComboBox();
             this.LV_cmbbaudrate = new ComboBox();
             this.LV_cmbCanBaud = new ComboBox();
@@ -1105,20 +1093,20 @@ namespace App.Alarms
             this.LV_btnRead.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
             this.LV_btnRead.Click += new System.EventHandler(this.btnRead_Click);
             // 
-            // LV_btnWriteAA
+            // LV_btnWriteAll
             // 
-            this.LV_btnWriteAA.AccessibleName = StringDecoder.GetString487();
-            this.LV_btnWriteAA.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.LV_btnWriteAA.Font = new System.Drawing.Font(StringDecoder.GetString28(), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.LV_btnWriteAA.Location = new System.Drawing.Point(250, 8);
-            this.LV_btnWriteAA.MinimumSize = new System.Drawing.Size(1, 1);
-            this.LV_btnWriteAA.Name = StringDecoder.GetString43();
-            this.LV_btnWriteAA.Size = new System.Drawing.Size(100, 35);
-            this.LV_btnWriteAA.TabIndex = 2;
-            this.LV_btnWriteAA.Text = StringDecoder.GetString487();
-            this.LV_btnWriteAA.TipsFont = new System.Drawing.Font(StringDecoder.GetString28(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.LV_btnWriteAA.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
-            this.LV_btnWriteAA.Click += new System.EventHandler(this.btnWriteAll_Click);
+            this.LV_btnWriteAll.AccessibleName = StringDecoder.GetString487();
+            this.LV_btnWriteAll.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LV_btnWriteAll.Font = new System.Drawing.Font(StringDecoder.GetString28(), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.LV_btnWriteAll.Location = new System.Drawing.Point(250, 8);
+            this.LV_btnWriteAll.MinimumSize = new System.Drawing.Size(1, 1);
+            this.LV_btnWriteAll.Name = StringDecoder.GetString43();
+            this.LV_btnWriteAll.Size = new System.Drawing.Size(100, 35);
+            this.LV_btnWriteAll.TabIndex = 2;
+            this.LV_btnWriteAll.Text = StringDecoder.GetString487();
+            this.LV_btnWriteAll.TipsFont = new System.Drawing.Font(StringDecoder.GetString28(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.LV_btnWriteAll.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            this.LV_btnWriteAll.Click += new System.EventHandler(this.btnWriteAll_Click);
             // 
             // LV_btnOpenFile
             // 
@@ -1217,7 +1205,7 @@ namespace App.Alarms
             this.uiGroupBox1.Controls.Add(this.label2);
             this.uiGroupBox1.Controls.Add(this.label3);
             this.uiGroupBox1.Controls.Add(this.label7);
-            this.uiGroupBox1.Controls.Add(this.LV_cmbAddrType);
+            this.uiGroupBox1.Controls.Add(this.LV_cmbCanProt);
             this.uiGroupBox1.Controls.Add(this.LV_cmb485Prot);
             this.uiGroupBox1.Controls.Add(this.LV_cmbbaudrate);
             this.uiGroupBox1.Controls.Add(this.LV_cmbCanBaud);
@@ -1277,14 +1265,14 @@ namespace App.Alarms
             this.label7.TabIndex = 7;
             this.label7.Text = StringDecoder.GetString99();
             // 
-            // LV_cmbAddrType
+            // LV_cmbCanProt
             // 
-            this.LV_cmbAddrType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.LV_cmbAddrType.FormattingEnabled = true;
-            this.LV_cmbAddrType.Location = new System.Drawing.Point(280, 336);
-            this.LV_cmbAddrType.Name = StringDecoder.GetString496();
-            this.LV_cmbAddrType.Size = new System.Drawing.Size(179, 29);
-            this.LV_cmbAddrType.TabIndex = 6;
+            this.LV_cmbCanProt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.LV_cmbCanProt.FormattingEnabled = true;
+            this.LV_cmbCanProt.Location = new System.Drawing.Point(280, 336);
+            this.LV_cmbCanProt.Name = StringDecoder.GetString496();
+            this.LV_cmbCanProt.Size = new System.Drawing.Size(179, 29);
+            this.LV_cmbCanProt.TabIndex = 6;
             // 
             // LV_cmb485Prot
             // 
@@ -1394,7 +1382,7 @@ namespace App.Alarms
             // 
             // panel2
             // 
-            panel2.Controls.Add(this.LV_btnWriteAA);
+            panel2.Controls.Add(this.LV_btnWriteAll);
             panel2.Controls.Add(this.LV_btnWrite);
             panel2.Controls.Add(this.LV_btnRead);
             panel2.Controls.Add(this.LV_btnSaveFile);
@@ -1447,7 +1435,7 @@ namespace App.Alarms
             this.Name = StringDecoder.GetString510();
             this.Text = StringDecoder.GetString510();
             this.Load += new System.EventHandler(this.Page_Load);
-            this.Enter += new System.EventHandler(this.btnCancel_Click);
+            this.Enter += new System.EventHandler(this.Page_Enter);
             ((System.ComponentModel.ISupportInitialize)(this.uiDataGridView2)).EndInit();
             this.uiGroupBox1.ResumeLayout(false);
             this.uiGroupBox1.PerformLayout();

@@ -96,7 +96,7 @@ namespace AppAlarms.Tests
             grid.SelectedIndex = 8;
             Ui.Get<UITextBox>(page, "LV_tbxChangeValue").Text = "3500";
             Ui.Click(Ui.Get<UIButton>(page, "LV_btnChangeConfimr"));
-            Assert.Equal(new[] { Ui.Success }, Ui.Answer(() => Ui.Click(Ui.Get<UIButton>(page, "LV_btnWriteAA"))));
+            Assert.Equal(new[] { Ui.Success }, Ui.Answer(() => Ui.Click(Ui.Get<UIButton>(page, "LV_btnWriteAll"))));
             int[] written = SerialSession.Protocol.ReadParemeter(1)._paremeters;
             Assert.Equal(3500, written[8]);
             Assert.Equal(raw.Take(8), written.Take(8));
@@ -214,7 +214,7 @@ namespace AppAlarms.Tests
             Ui.Get<UIDataGridView>(parameters, "uiDataGridView2").SelectedIndex = 8;
             Ui.Get<UITextBox>(parameters, "LV_tbxChangeValue").Text = "2600";
             Ui.Click(Ui.Get<UIButton>(parameters, "LV_btnChangeConfimr"));
-            Ui.Answer(() => Ui.Click(Ui.Get<UIButton>(parameters, "LV_btnWriteAA")));
+            Ui.Answer(() => Ui.Click(Ui.Get<UIButton>(parameters, "LV_btnWriteAll")));
 
             Ui.ClickNode(form, 5);
             AlarmRecordsPage page = (AlarmRecordsPage)form.GetPage(1006);

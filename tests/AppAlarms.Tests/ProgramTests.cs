@@ -141,7 +141,7 @@ namespace AppAlarms.Tests
             File.WriteAllLines(file, lines, Encoding.Default);
             Assert.Equal(new[] { Ui.Success }, Ui.Answer(() => Ui.Click(Ui.Get<UIButton>(page, "LV_btnOpenFile")), fileName: file));
             Assert.Equal("3333", grid.Rows[8].Cells[2].Value.ToString());
-            Assert.True(Ui.Get<UIButton>(page, "LV_btnWriteAA").Enabled);
+            Assert.True(Ui.Get<UIButton>(page, "LV_btnWriteAll").Enabled);
 
             // The page closes an opened file again, after a short row and after a field that is no number.
             File.WriteAllLines(file, new[] { lines[0], "5\t7" }, Encoding.Default);
