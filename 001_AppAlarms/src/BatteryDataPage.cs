@@ -154,7 +154,7 @@ namespace App.Alarms
             // The minimum starts at 5000 and the maximum at 0. A reading with no cells therefore
             // shows 0 as the highest and 5000 as the lowest, and a cell above 5000 never lowers
             // the minimum.
-            int onlinecellvolmix = 5000;
+            int onlinecellvolmin = 5000;
             // Raw values are in hundredths. For example, 5230 is shown as 52.3.
             dataGridView.Rows[0].Cells[column].Value = ((float)response._voltage / 100d).ToString();
             dataGridView.Rows[1].Cells[column].Value = ((float)response._current / 100d).ToString();
@@ -170,12 +170,12 @@ namespace App.Alarms
             {
                 dataGridView.Rows[15 + cell].Cells[column].Value = response._cellVols[cell].ToString();
                 if (response._cellVols[cell] > onlinecellvolmax) onlinecellvolmax = response._cellVols[cell];
-                if (response._cellVols[cell] < onlinecellvolmix) onlinecellvolmix = response._cellVols[cell];
+                if (response._cellVols[cell] < onlinecellvolmin) onlinecellvolmin = response._cellVols[cell];
             }
             // Highest and lowest are written after the loop, because both depend on every cell
             // value.
             dataGridView.Rows[8].Cells[column].Value = onlinecellvolmax.ToString();
-            dataGridView.Rows[7].Cells[column].Value = onlinecellvolmix.ToString();
+            dataGridView.Rows[7].Cells[column].Value = onlinecellvolmin.ToString();
         }
         /// <summary>
         /// Resets every pack column to the placeholder. It starts at column 2 so the item and unit

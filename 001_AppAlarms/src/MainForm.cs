@@ -42,11 +42,11 @@ namespace App.Alarms
         private BmsSettingsPage frmBmsSettings = new BmsSettingsPage();
         private IContainer components = null;
         private UIPanel footPanel;
-        private UIButton exitAppButton;
+        private UIButton exchangeLanguageToChinese;
         private UIButton exchangeLanguage;
         private UILight runLight;
-        private System.Windows.Forms.Timer timerForRead;
-        private Label label2;
+        private System.Windows.Forms.Timer timer1s;
+        private Label label_time;
         private Label label5;
         private Label label_communication;
         private Label label8;
@@ -225,7 +225,7 @@ namespace App.Alarms
         }
 
         /// <summary>
-        /// Chinese counterpart; wired to the footer button that the designer names exitAppButton.
+        /// Chinese counterpart, wired to the footer button exchangeLanguageToChinese.
         /// </summary>
         private void exchangeLanguageToChinese_Click(object sender, EventArgs e)
         {
@@ -252,7 +252,7 @@ namespace App.Alarms
        private void timer1s_Tick(object sender, EventArgs e)
         {
             DateTime now = DateTime.Now;
-            label2.Text = now.ToString();
+            label_time.Text = now.ToString();
             // Runs once a second; after about 7 ticks with no receive event the lamp's off colour
             // turns red as a link-lost cue.
             if (rx_led_time++ > 6)
@@ -330,12 +330,12 @@ namespace App.Alarms
             this.label8 = new System.Windows.Forms.Label();
             this.label_communication = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
+            this.label_time = new System.Windows.Forms.Label();
             this.runLight = new Sunny.UI.UILight();
             this.saveScreenButton = new Sunny.UI.UIButton();
-            this.exitAppButton = new Sunny.UI.UIButton();
+            this.exchangeLanguageToChinese = new Sunny.UI.UIButton();
             this.exchangeLanguage = new Sunny.UI.UIButton();
-            this.timerForRead = new System.Windows.Forms.Timer(this.components);
+            this.timer1s = new System.Windows.Forms.Timer(this.components);
             this.Footer.SuspendLayout();
             this.footPanel.SuspendLayout();
             this.SuspendLayout();
@@ -357,10 +357,10 @@ namespace App.Alarms
             this.footPanel.Controls.Add(this.label8);
             this.footPanel.Controls.Add(this.label_communication);
             this.footPanel.Controls.Add(this.label5);
-            this.footPanel.Controls.Add(this.label2);
+            this.footPanel.Controls.Add(this.label_time);
             this.footPanel.Controls.Add(this.runLight);
             this.footPanel.Controls.Add(this.saveScreenButton);
-            this.footPanel.Controls.Add(this.exitAppButton);
+            this.footPanel.Controls.Add(this.exchangeLanguageToChinese);
             this.footPanel.Controls.Add(this.exchangeLanguage);
             this.footPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.footPanel.Font = new System.Drawing.Font(StringDecoder.GetString28(), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -413,14 +413,14 @@ namespace App.Alarms
             this.label5.TabIndex = 4;
             this.label5.Text = StringDecoder.GetString37();
             // 
-            // label2
+            // label_time
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(3, 12);
-            this.label2.Name = StringDecoder.GetString38();
-            this.label2.Size = new System.Drawing.Size(163, 21);
-            this.label2.TabIndex = 3;
-            this.label2.Text = StringDecoder.GetString39();
+            this.label_time.AutoSize = true;
+            this.label_time.Location = new System.Drawing.Point(3, 12);
+            this.label_time.Name = StringDecoder.GetString38();
+            this.label_time.Size = new System.Drawing.Size(163, 21);
+            this.label_time.TabIndex = 3;
+            this.label_time.Text = StringDecoder.GetString39();
             // 
             // runLight
             // 
@@ -450,19 +450,19 @@ namespace App.Alarms
             this.saveScreenButton.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
             this.saveScreenButton.Click += new System.EventHandler(this.saveScreenButton_Click);
             // 
-            // exitAppButton
+            // exchangeLanguageToChinese
             // 
-            this.exitAppButton.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.exitAppButton.Font = new System.Drawing.Font(StringDecoder.GetString28(), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.exitAppButton.Location = new System.Drawing.Point(918, 4);
-            this.exitAppButton.MinimumSize = new System.Drawing.Size(1, 1);
-            this.exitAppButton.Name = StringDecoder.GetString43();
-            this.exitAppButton.Size = new System.Drawing.Size(89, 36);
-            this.exitAppButton.TabIndex = 1;
-            this.exitAppButton.Text = StringDecoder.GetString44();
-            this.exitAppButton.TipsFont = new System.Drawing.Font(StringDecoder.GetString28(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.exitAppButton.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
-            this.exitAppButton.Click += new System.EventHandler(this.exchangeLanguageToChinese_Click);
+            this.exchangeLanguageToChinese.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.exchangeLanguageToChinese.Font = new System.Drawing.Font(StringDecoder.GetString28(), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.exchangeLanguageToChinese.Location = new System.Drawing.Point(918, 4);
+            this.exchangeLanguageToChinese.MinimumSize = new System.Drawing.Size(1, 1);
+            this.exchangeLanguageToChinese.Name = StringDecoder.GetString43();
+            this.exchangeLanguageToChinese.Size = new System.Drawing.Size(89, 36);
+            this.exchangeLanguageToChinese.TabIndex = 1;
+            this.exchangeLanguageToChinese.Text = StringDecoder.GetString44();
+            this.exchangeLanguageToChinese.TipsFont = new System.Drawing.Font(StringDecoder.GetString28(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.exchangeLanguageToChinese.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            this.exchangeLanguageToChinese.Click += new System.EventHandler(this.exchangeLanguageToChinese_Click);
             // 
             // exchangeLanguage
             // 
@@ -478,11 +478,11 @@ namespace App.Alarms
             this.exchangeLanguage.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
             this.exchangeLanguage.Click += new System.EventHandler(this.exchangeLanguage_Click);
             // 
-            // timerForRead
+            // timer1s
             // 
-            this.timerForRead.Enabled = true;
-            this.timerForRead.Interval = 1000;
-            this.timerForRead.Tick += new System.EventHandler(this.timer1s_Tick);
+            this.timer1s.Enabled = true;
+            this.timer1s.Interval = 1000;
+            this.timer1s.Tick += new System.EventHandler(this.timer1s_Tick);
             // 
             // MainForm
             // 

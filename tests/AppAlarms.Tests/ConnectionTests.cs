@@ -199,7 +199,7 @@ namespace AppAlarms.Tests
 
             Ui.Click(Ui.Get<UIButton>(form, "exchangeLanguage"));
             string english = grid.Columns[0].HeaderText;
-            Ui.Click(Ui.Get<UIButton>(form, "exitAppButton"));
+            Ui.Click(Ui.Get<UIButton>(form, "exchangeLanguageToChinese"));
             Assert.NotEqual(english, grid.Columns[0].HeaderText);
         }
 

@@ -55,7 +55,7 @@ namespace AppAlarms.Tests
                 Ui.Call(form, "timer1s_Tick", null, EventArgs.Empty);
             }
             Assert.Equal(Color.Red, lamp.OffColor);
-            Assert.Equal(DateTime.Now.ToString().Substring(0, 8), Ui.Get<Label>(form, "label2").Text.Substring(0, 8));
+            Assert.Equal(DateTime.Now.ToString().Substring(0, 8), Ui.Get<Label>(form, "label_time").Text.Substring(0, 8));
             form.Hide();
         }
 
@@ -64,7 +64,7 @@ namespace AppAlarms.Tests
         {
             MainForm form = Ui.NewMainForm();
             Assert.Equal(StringDecoder.GetString18(), Ui.Settings.Read(StringDecoder.GetString1(), StringDecoder.GetString2(), null));
-            Ui.Click(Ui.Get<UIButton>(form, "exitAppButton"));
+            Ui.Click(Ui.Get<UIButton>(form, "exchangeLanguageToChinese"));
             Assert.Equal(StringDecoder.GetString4(), form.Header.Nodes[0].Text);
             Assert.Equal(StringDecoder.GetString3(), Ui.Settings.Read(StringDecoder.GetString1(), StringDecoder.GetString2(), null));
             form.Hide();
@@ -78,7 +78,7 @@ namespace AppAlarms.Tests
             UIButton save = Ui.Get<UIButton>(restarted, "saveScreenButton");
             string original = save.Text;
             Ui.Settings.Write(MainForm.ChineseCulture.Name, original, "截屏测试");
-            Ui.Click(Ui.Get<UIButton>(restarted, "exitAppButton"));
+            Ui.Click(Ui.Get<UIButton>(restarted, "exchangeLanguageToChinese"));
             Assert.Equal("截屏测试", save.Text);
             Ui.Click(Ui.Get<UIButton>(restarted, "exchangeLanguage"));
             Assert.Equal(original, save.Text);
